@@ -1,0 +1,44 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using ApplyBook.Core;
+using Xunit;
+
+namespace ApplyBook.Tests
+{
+    /// <summary>
+    /// The program keeps its data beside its executable (Application.StartupPath), which under the
+    /// test host is the host's folder: the fixture lays out the Info, Add and Config folders there
+    /// as the program has them, and removes them afterwards.
+    /// </summary>
+    public class AppFolders : IDisposable
+    {
+        public static readonly string[] Dirs = { "Info", "Add", AppConfig.ConfigFileDir };
+
+        public AppFolders()
+        {
+            foreach (string dir in Dirs)
+                Directory.CreateDirectory(Path.Combine(Application.StartupPath, dir));
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config")))
+                File.Copy(file, Path.Combine(Application.StartupPath, AppConfig.ConfigFileDir, Path.GetFileName(file)), true);
+        }
+
+        /// <summary>Empties the data folders between tests.</summary>
+        public static void ClearData()
+        {
+            AppConfig.IsAddMode = false;
+            foreach (string dir in new[] { "Info", "Add" })
+                foreach (string file in Directory.GetFiles(Path.Combine(Application.StartupPath, dir)))
+                    File.Delete(file);
+        }
+
+        public void Dispose()
+        {
+            foreach (string dir in Dirs)
+                Directory.Delete(Path.Combine(Application.StartupPath, dir), true);
+        }
+    }
+
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<AppFolders> { }
+}
