@@ -18,14 +18,17 @@ namespace ApplyBook.Core
         /// </summary>
         public static string Mode
         {
-            get { return ConfigurationManager.AppSettings["Mode"] ?? "Create"; }
+            get
+            {
+                KeyValueConfigurationElement mode = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Mode"];
+                return mode == null ? "Create" : mode.Value;
+            }
             set
             {
                 Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
                 config.AppSettings.Settings.Remove("Mode");
                 config.AppSettings.Settings.Add("Mode", value);
                 config.Save(ConfigurationSaveMode.Modified);
-                ConfigurationManager.RefreshSection("appSettings");
             }
         }
 
