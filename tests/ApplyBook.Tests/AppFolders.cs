@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using ApplyBook.Core;
 using Xunit;
@@ -41,4 +42,26 @@ namespace ApplyBook.Tests
 
     [CollectionDefinition("App")]
     public class AppCollection : ICollectionFixture<AppFolders> { }
+}
+
+namespace ApplyBook.Tests
+{
+    /// <summary>Reaches the forms' private controls and handlers, as a user's clicks do.</summary>
+    public static class Hidden
+    {
+        public static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        public static object Property(object target, string name)
+        {
+            return target.GetType().GetProperty(name).GetValue(target);
+        }
+
+        public static void Call(object target, string name, params object[] args)
+        {
+            target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase).Invoke(target, args);
+        }
+    }
 }

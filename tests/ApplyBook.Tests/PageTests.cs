@@ -17,6 +17,7 @@ using ApplyBook.UnitEntity.获奖信息;
 using ApplyBook.UnitEntity.调查表信息;
 using ApplyBook.UnitEntity.资质信息;
 using Xunit;
+using static ApplyBook.Tests.Hidden;
 
 namespace ApplyBook.Tests
 {
@@ -123,21 +124,6 @@ namespace ApplyBook.Tests
             string path = Path.Combine(Path.GetTempPath(), name);
             File.WriteAllText(path, "topology");
             return path;
-        }
-
-        static object Field(object target, string name)
-        {
-            return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
-
-        static object Property(object target, string name)
-        {
-            return target.GetType().GetProperty(name).GetValue(target);
-        }
-
-        static void Call(object target, string name, params object[] args)
-        {
-            target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase).Invoke(target, args);
         }
     }
 }
