@@ -52,7 +52,7 @@ namespace ApplyBook.Module
         {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
             MemoryStream backup = new MemoryStream();
-            serializer.Serialize(backup, item);
+            if (entry != null) serializer.Serialize(backup, entry);
             write();
             if (entry == null) list.Add(item);
             if (XmlHelper.Instance.SaveXMLInfo(list))
