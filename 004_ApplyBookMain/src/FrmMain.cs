@@ -112,7 +112,7 @@ namespace ApplyBook.Main
         /// </summary>
         public static bool SaveCheck(string roleId)
         {
-            if (!File.Exists(AppConfig.CompanInfoPath + typeof(ApplyInfo).Name + ".xml"))
+            if (!File.Exists(Common.GetUnitInfoSavePath(typeof(ApplyInfo).Name)))
             {
                 MessageBox.Show("未填写“申请基本信息”，请填写并保存！");
                 return false;
@@ -120,7 +120,7 @@ namespace ApplyBook.Main
             foreach (DocDirectory dd in OutlineManager.Instance.ListDoc)
             {
                 if (dd.roleID != roleId || string.IsNullOrEmpty(dd.ItemEntance)) continue;
-                if (!File.Exists(AppConfig.CompanInfoPath + dd.ItemType + ".xml"))
+                if (!File.Exists(Common.GetUnitInfoSavePath(dd.ItemType)))
                 {
                     MessageBox.Show("未填写“" + dd.ItemName + "”，请填写并保存！");
                     return false;
