@@ -567,8 +567,8 @@ namespace ApplyBook.Main
 			else if (rblSecond.Checked)
 			{
 				// For a repeat application, ApplyType holds the count text rather than a label.
-				// BindApplyInfo relies on this and restores the mode only when that text parses to
-				// an integer above 1.
+				// BindApplyInfo relies on this and restores the mode when that text parses to an
+				// integer.
 				applyInfo.ApplyType = txtApplyCount.Text;
 			}
 			else
@@ -744,10 +744,11 @@ namespace ApplyBook.Main
 				{
 					rblAdd.Checked = true;
 				}
-				else if (int.TryParse(applyInfo.ApplyType, out result) && result > 1)
+				else if (int.TryParse(applyInfo.ApplyType, out result))
 				{
 					rblSecond.Checked = true;
 					pnlApplyCount.Visible = true;
+					pnlGetId.Visible = true;
 					txtApplyCount.Text = result.ToString();
 				}
 				txtCertNo.Text = applyInfo.CertNo;
@@ -780,26 +781,26 @@ namespace ApplyBook.Main
 
 		private void saveZip()
 		{
-			// This rebuilds the lookup from the current combo selections, not from the saved XML.
-			// Only the "C0" form of the code is tried here, and roleId stays "0" when it is not
-			// found.
-			short applyLevel = Convert.ToInt16(Common.Instance.DICField["申请级别"][((object)cBLevelType.SelectedItem).ToString()]);
-			string applyTypeName = ((object)cBApplyType.SelectedItem).ToString();
-			string serviceType = Common.Instance.DICField["申请类型"][applyTypeName].ToString();
-			QualifyType serviceTypeByCode = QualifyTypeOperate.Instance.GetServiceTypeByCode(serviceType + "C0" + applyLevel);
-			string roleId = "0";
-			if (serviceTypeByCode != null)
-			{
-				roleId = serviceTypeByCode.roleID;
-			}
-			// The completeness check is skipped in Add mode, so a supplementary package can be
-			// exported without every section file present.
-			if (!AppConfig.IsAddMode && !FrmMain.SaveCheck(roleId))
-			{
-				return;
-			}
 			try
 			{
+				// This rebuilds the lookup from the current combo selections, not from the saved XML.
+				// Only the "C0" form of the code is tried here, and roleId stays "0" when it is not
+				// found. A combo still on "请选择" has no entry, and the catch below reports it.
+				short applyLevel = Convert.ToInt16(Common.Instance.DICField["申请级别"][((object)cBLevelType.SelectedItem).ToString()]);
+				string applyTypeName = ((object)cBApplyType.SelectedItem).ToString();
+				string serviceType = Common.Instance.DICField["申请类型"][applyTypeName].ToString();
+				QualifyType serviceTypeByCode = QualifyTypeOperate.Instance.GetServiceTypeByCode(serviceType + "C0" + applyLevel);
+				string roleId = "0";
+				if (serviceTypeByCode != null)
+				{
+					roleId = serviceTypeByCode.roleID;
+				}
+				// The completeness check is skipped in Add mode, so a supplementary package can be
+				// exported without every section file present.
+				if (!AppConfig.IsAddMode && !FrmMain.SaveCheck(roleId))
+				{
+					return;
+				}
 				object xmlInfo = XmlHelper.Instance.GetXmlInfo(typeof(ApplyInfo));
 				ApplyInfo applyInfo = xmlInfo as ApplyInfo;
 				string compInfoPath = AppConfig.CompanInfoPath;
@@ -821,6 +822,7 @@ namespace ApplyBook.Main
 					ZipHelper.FilesToZip(compInfoPath, fileName, 5);
 					MessageBox.Show("申请资料数据包导出成功！");
 				}
+				saveFileDialog.Dispose();
 			}
 			catch (Exception)
 			{

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ApplyBook.Core;
@@ -62,6 +64,21 @@ namespace ApplyBook.Tests
         public static void Call(object target, string name, params object[] args)
         {
             target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase).Invoke(target, args);
+        }
+
+        /// <summary>Runs an action and closes each message box it shows, as the user's OK does.</summary>
+        public static void AnsweringMessages(Action action)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
+                        if (form.Modal) form.Close();
+                };
+                timer.Start();
+                action();
+            }
         }
     }
 }

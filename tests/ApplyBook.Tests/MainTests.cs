@@ -65,6 +65,14 @@ namespace ApplyBook.Tests
         }
 
         [Fact]
+        public void FrmApplyInfo_ExportBeforeALevelIsChosenIsReportedNotThrown()
+        {
+            FrmApplyInfo form = StartWindow();
+
+            AnsweringMessages(() => Call(form, "btnImport_Click", null, EventArgs.Empty));
+        }
+
+        [Fact]
         public void FrmMain_ShowsTheOutlineOfItsModuleAndRoleAndOpensAPage()
         {
             FrmMain main = new FrmMain { ModuleID = 1, roleID = "1" };
