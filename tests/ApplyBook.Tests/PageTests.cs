@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -69,6 +70,33 @@ namespace ApplyBook.Tests
 
             Assert.Single((IList)XmlHelper.Instance.GetXmlInfo(listType));
             Assert.False(File.Exists(AppConfig.CompanInfoPath + "改后"));
+        }
+
+        [Fact]
+        public void TechnicalStaffPage_ImportsEachSheetRowIntoTheListItShows()
+        {
+            XmlHelper.Instance.SaveXMLInfo(new List<TechnicalStaff> { new TechnicalStaff { StaffID = 1, Name = "原有" } });
+            Ctr_安全服务专业技术人员 page = new Ctr_安全服务专业技术人员();
+            Call(page, "OnLoad", EventArgs.Empty);
+            ((Control)Field(page, "tBExcel")).Text = "人员.xlsx";
+            DataTable sheet = new DataTable();
+            foreach (string column in new[] { "姓名", "部门名称", "身份证", "毕业专业", "学历", "职称", "从事岗位", "技术特长" })
+                sheet.Columns.Add(column);
+            sheet.Rows.Add("张三", "测评部");
+            sheet.Rows.Add("李四", "研发部");
+            page.GetType().GetField("dTable", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, sheet);
+
+            // A sheet without the 备注 column is reported, not thrown out of the click.
+            AnsweringMessages(() => Call(page, "button1_Click", null, EventArgs.Empty));
+            Assert.Single((List<TechnicalStaff>)Field(page, "_list"));
+
+            sheet.Columns.Add("备注");
+            AnsweringMessages(() => Call(page, "button1_Click", null, EventArgs.Empty));
+
+            List<TechnicalStaff> list = (List<TechnicalStaff>)Field(page, "_list");
+            Assert.Equal(new[] { "原有", "张三", "李四" }, list.ConvertAll(staff => staff.Name));
+            Assert.Equal(3, ((List<TechnicalStaff>)XmlHelper.Instance.GetXmlInfo(typeof(List<TechnicalStaff>))).Count);
+            Assert.Same(list, ((BindingSource)((DataGridView)Field(page, "dGVTecStaff")).DataSource).DataSource);
         }
 
         [Fact]

@@ -90,6 +90,7 @@ namespace ApplyBook.Module.获奖信息
             fmaw.ListAwards = _list;
             fmaw.Awards = awards;
             fmaw.ShowDialog();
+            fmaw.Dispose();
 
             // Rebinding through a new BindingSource makes the grid show what the dialog added or
             // changed in the shared list.

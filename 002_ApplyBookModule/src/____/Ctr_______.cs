@@ -89,6 +89,7 @@ namespace ApplyBook.Module.资质信息
             frm_aptitude.ListAptitude = _list;
             frm_aptitude.Aptitude = cisp;
             frm_aptitude.ShowDialog();
+            frm_aptitude.Dispose();
 
             // The grid is rebound with a new BindingSource whether or not the dialog saved,
             // because the list may have changed through the shared reference.

@@ -306,6 +306,7 @@ namespace ApplyBook.Module.人员信息
             frm.LisTechnicalStaff = _list;
             frm.TechnicalStaff = tec;
             frm.ShowDialog();
+            frm.Dispose();
             BindingSource sbind = new BindingSource();
             sbind.DataSource = _list;
             dGVTecStaff.DataSource = sbind;
@@ -319,7 +320,14 @@ namespace ApplyBook.Module.人员信息
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 tBExcel.Text = openFileDialog1.FileName;
-                this.ExceltoDataSet(tBExcel.Text);
+                try
+                {
+                    this.ExceltoDataSet(tBExcel.Text);
+                }
+                catch (Exception ExcpE)
+                {
+                    Common.MessageShowError(ExcpE.Message);
+                }
             }
         }
 
@@ -338,12 +346,15 @@ namespace ApplyBook.Module.人员信息
             // name, such as 姓名 and 部门名称. IMEX=1 reads mixed-type columns as text.
             connBuilder["Extended Properties"] = "Excel 12.0;HDR=Yes;IMEX=1";
             string OleDbConn = connBuilder.ConnectionString;
-            OleDbConnection OleDbConn1 = new OleDbConnection(OleDbConn);
-            OleDbConn1.Open(); //打开连接(如果文件格式不正确会有错误)    
-            // The schema table for OleDbSchemaGuid.Tables gives TABLE_NAME in column 2. Rows[0]
-            // throws if the workbook has no sheets.
-            System.Data.DataTable schemaTable = OleDbConn1.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);//获取当前连接中第一个Sheet的名字    
-            String firstSheetName = schemaTable.Rows[0][2].ToString().Trim();//获取第一个Sheet的名字.OleDbSchemaGuid.Tables,null   
+            String firstSheetName;
+            using (OleDbConnection OleDbConn1 = new OleDbConnection(OleDbConn))
+            {
+                OleDbConn1.Open(); //打开连接(如果文件格式不正确会有错误)    
+                // The schema table for OleDbSchemaGuid.Tables gives TABLE_NAME in column 2. Rows[0]
+                // throws if the workbook has no sheets.
+                System.Data.DataTable schemaTable = OleDbConn1.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);//获取当前连接中第一个Sheet的名字    
+                firstSheetName = schemaTable.Rows[0][2].ToString().Trim();//获取第一个Sheet的名字.OleDbSchemaGuid.Tables,null   
+            }
             string SqlStr = "";
             OleDbDataAdapter myAdapter = null;
             DataSet OleDsExcle = null;
@@ -370,9 +381,9 @@ namespace ApplyBook.Module.人员信息
                     // chosen with 浏览, dTable is null and this loop throws into the catch below.
                     for (int i = 0; i < dTable.Rows.Count; i++)
                     {
-                        // One TechnicalStaff instance is reused for every row, so after the loop
-                        // it holds only the last row's values. StaffID is the zero-based row
-                        // index.
+                        // Each row becomes a new TechnicalStaff added to _list. StaffID is the
+                        // zero-based row index.
+                        technicalStaff = new TechnicalStaff();
                         technicalStaff.ApplyID = 0;
                         technicalStaff.StaffID = i;
                         // Every column looked up here must exist in the sheet. A missing header
@@ -389,13 +400,13 @@ namespace ApplyBook.Module.人员信息
                         technicalStaff.Expertise = dTable.Rows[i]["技术特长"].ToString().Trim();
                         technicalStaff.Remark = dTable.Rows[i]["备注"].ToString().Trim();
                        
-                        XmlHelper.Instance.SaveXMLInfo(dTable);
+                        _list.Add(technicalStaff);
                        
                    }
-                    // After import the grid is bound to the DataTable rather than _list. Column
-                    // DataPropertyNames such as Name and Xueli will only show data if the sheet
-                    // has columns with those names.
-                    dGVTecStaff.DataSource = dTable;
+                    // The grid shows _list again, so the delete and edit links index the same rows.
+                    BindingSource sbind = new BindingSource();
+                    sbind.DataSource = _list;
+                    dGVTecStaff.DataSource = sbind;
                     if (XmlHelper.Instance.SaveXMLInfo(_list))
                         Common.MessageShowOk("单位技术人员信息导入成功！");
                     else
@@ -408,8 +419,6 @@ namespace ApplyBook.Module.人员信息
                 catch (Exception ExcpE)
                 {
                     Common.MessageShowError(ExcpE.ToString());
-                    // The error text is shown first, then the exception is rethrown to the caller.
-                    throw;
                 }
             }
             else

@@ -102,6 +102,7 @@ namespace ApplyBook.Module.调查表信息
             form.ListOfficeEnv = _list;
             form.OfficeEnv = oe;
             form.ShowDialog();
+            form.Dispose();
 
             BindingSource source = new BindingSource();
             source.DataSource = this._list;

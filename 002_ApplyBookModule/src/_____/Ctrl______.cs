@@ -84,6 +84,7 @@ namespace ApplyBook.Module.调查表信息
             subccForm.ListSubcc = _list;
             subccForm.Subcc = cc;
             subccForm.ShowDialog();
+            subccForm.Dispose();
             BindingSource bs = new BindingSource();
             bs.DataSource = _list;
             dGVSubcc.DataSource = bs;

@@ -108,6 +108,7 @@ namespace ApplyBook.Module.调查表信息
             // The dialog gets the same list instance and changes it in place. ShowDialog blocks
             // until it closes.
             frm.ShowDialog();
+            frm.Dispose();
 
             //绑定数据集合
             BindingSource bs = new BindingSource();

@@ -239,6 +239,7 @@ namespace ApplyBook.Module.调查表信息
             _dlgApplyUnit_Branch.ListBranch = _list;
             _dlgApplyUnit_Branch.Branch = cc;
             _dlgApplyUnit_Branch.ShowDialog();
+            _dlgApplyUnit_Branch.Dispose();
             BindingSource bs = new BindingSource();
             bs.DataSource = _list;
             dGVBranch.DataSource = bs;

@@ -114,6 +114,7 @@ namespace ApplyBook.Module.调查表信息
             // The dialog edits the shared list directly and is modal, so the rebinding below runs
             // only after it closes.
             frm.ShowDialog();
+            frm.Dispose();
 
             //绑定数据集合
             BindingSource bs = new BindingSource();

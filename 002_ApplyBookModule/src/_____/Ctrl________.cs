@@ -131,6 +131,7 @@ namespace ApplyBook.Module.调查表信息
             // The dialog receives the same list instance and may add to or change it directly.
             // Because ShowDialog blocks, the grid is refreshed only after the dialog closes.
             frm.ShowDialog();
+            frm.Dispose();
 
             //重新加载
             //绑定数据集合

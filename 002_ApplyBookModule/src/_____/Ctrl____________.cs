@@ -82,6 +82,7 @@ namespace ApplyBook.Module.调查表信息
             fm.ListPAP = this._list;
             fm.PAP = oe;
             fm.ShowDialog();
+            fm.Dispose();
             BindingSource bs = new BindingSource();
             bs.DataSource = this._list;
             this.dGVProject.DataSource = bs;

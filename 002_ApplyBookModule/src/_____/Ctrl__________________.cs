@@ -87,6 +87,7 @@ namespace ApplyBook.Module.调查表信息
             fm.ListLabEnv = this._list;
             fm.LabEnv = le;
             fm.ShowDialog();
+            fm.Dispose();
             BindingSource bs = new BindingSource();
             bs.DataSource = this._list;
             this.dGVOfficeEnv.DataSource = bs;

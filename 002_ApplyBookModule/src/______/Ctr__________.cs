@@ -81,6 +81,7 @@ namespace ApplyBook.Module.产品项目信息
             frm.ListProjects = _list;
             frm.Project = proj;
             frm.ShowDialog();
+            frm.Dispose();
 
             BindingSource bs = new BindingSource();
             bs.DataSource = _list;
