@@ -161,7 +161,7 @@ namespace ApplyBook.Core
                             for (int k = 0; k < orderColumnsIndexs.Length; k++)
                             {
                                 cresult = System.Collections.Comparer.Default.Compare(GetRowByID(values, j).GetValue(orderColumnsIndexs[k]), GetRowByID(values, i).GetValue(orderColumnsIndexs[k]));
-                                if (cresult.Equals(1))//若j行第K归索引的列数据比i行的大，则交换i,j行的位置 
+                                if (cresult > 0)//若j行第K归索引的列数据比i行的大，则交换i,j行的位置 
                                 {
                                     // 将较大行，移往到索引i 
                                     temp = GetRowByID(values, i);
@@ -180,7 +180,7 @@ namespace ApplyBook.Core
                             for (int k = 0; k < orderColumnsIndexs.Length; k++)
                             {
                                 cresult = System.Collections.Comparer.Default.Compare(GetRowByID(values, j).GetValue(orderColumnsIndexs[k]), GetRowByID(values, i).GetValue(orderColumnsIndexs[k]));
-                                if (cresult.Equals(-1))//若j行第K归索引的列数据比i行的小，则交换i,j行的位置 
+                                if (cresult < 0)//若j行第K归索引的列数据比i行的小，则交换i,j行的位置 
                                 {
                                     // 将较小行，移往到索引i 
                                     temp = GetRowByID(values, i);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using ApplyBook.Core;
 using ApplyBook.Core.Config;
 using ApplyBook.UnitEntity;
@@ -53,6 +54,63 @@ namespace ApplyBook.Tests
             Assert.Equal(1, type.ApplyModuleID);
             Assert.Equal("1", type.roleID);
             Assert.Null(QualifyTypeOperate.Instance.GetServiceTypeByCode("RA02"));
+        }
+
+        [Fact]
+        public void ZipHelper_PacksAFileOpenElsewhereAndUnpacksASmallPlainZip()
+        {
+            string file = AppConfig.CompanInfoPath + "拓扑图.txt";
+            File.WriteAllText(file, "topology");
+            string zip = Path.Combine(Path.GetTempPath(), "applybook-plain.zip");
+            string folder = Path.Combine(Path.GetTempPath(), "applybook-plain") + Path.DirectorySeparatorChar;
+            MethodInfo compress = typeof(ZipHelper).GetMethod("Compress", BindingFlags.NonPublic | BindingFlags.Static);
+            // The file is open for reading in another program while it is packed.
+            using (File.Open(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+            using (FileStream zipStream = File.Create(zip))
+                compress.Invoke(null, new object[] { new List<FileInfo> { new FileInfo(file) }, zipStream, 5 });
+
+            ZipHelper.ZipToFiles(zip, folder);
+
+            Assert.Equal("topology", File.ReadAllText(folder + "拓扑图.txt"));
+            File.Delete(zip);
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void Order_SortsRowsByAColumnWhoseValuesCompareByDifference()
+        {
+            object[,] rows = { { 'c', 1 }, { 'a', 2 } };
+
+            Common.Order.Orderby(rows, new[] { 0 }, 0);
+            Assert.Equal(new object[] { 'a', 2 }, new[] { rows[0, 0], rows[0, 1] });
+
+            Common.Order.Orderby(rows, new[] { 0 }, 1);
+            Assert.Equal(new object[] { 'c', 1 }, new[] { rows[0, 0], rows[0, 1] });
+        }
+
+        [Fact]
+        public void OutlineManager_LoadsAgainAfterAnUnreadableOrMissingOutlineFile()
+        {
+            string outline = File.ReadAllText(AppConfig.ApplyBookFilePath);
+            try
+            {
+                File.WriteAllText(AppConfig.ApplyBookFilePath, "not xml");
+                OutlineManager manager = (OutlineManager)Activator.CreateInstance(typeof(OutlineManager), true);
+                Assert.Empty(manager.ListDoc);
+                File.WriteAllText(AppConfig.ApplyBookFilePath, outline);
+                Assert.NotEmpty(manager.ListDoc);
+
+                // No file and no catalogue database on this machine.
+                File.Delete(AppConfig.ApplyBookFilePath);
+                manager = (OutlineManager)Activator.CreateInstance(typeof(OutlineManager), true);
+                Assert.Empty(manager.ListDoc);
+                File.WriteAllText(AppConfig.ApplyBookFilePath, outline);
+                Assert.NotEmpty(manager.ListDoc);
+            }
+            finally
+            {
+                File.WriteAllText(AppConfig.ApplyBookFilePath, outline);
+            }
         }
 
         [Fact]

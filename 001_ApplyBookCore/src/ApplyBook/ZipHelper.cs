@@ -33,9 +33,18 @@ namespace ApplyBook
             string tmpPath = efilespath.Replace('/', '\\');
             tmpPath = tmpPath.Substring(0, (tmpPath.LastIndexOf('\\') + 1)) + "~" + tmpPath.Substring(tmpPath.LastIndexOf('\\') + 1);
             // 压缩文件地址+压缩文件
-            using (FileStream fs = File.Create(tmpPath))
+            try
             {
-                Compress(fis, fs, compressionLevel);
+                using (FileStream fs = File.Create(tmpPath))
+                {
+                    Compress(fis, fs, compressionLevel);
+                }
+            }
+            catch
+            {
+                //压缩失败时删除无加密文件
+                File.Delete(tmpPath);
+                throw;
             }
             //随机生成加解密密钥
             byte[] Key = new byte[32];
@@ -82,10 +91,14 @@ namespace ApplyBook
             int lastByte = 0;
             using (FileStream fsFormatter = new FileStream(sfilespath, FileMode.Open))
             {
-                fsFormatter.Position = fsFormatter.Length - 2 - 1024;
+                //短于加密尾部的文件不是加密压缩包
+                if (fsFormatter.Length >= 2 + 1024)
+                {
+                    fsFormatter.Position = fsFormatter.Length - 2 - 1024;
 
-                lastByteI = fsFormatter.ReadByte();
-                lastByte = fsFormatter.ReadByte();
+                    lastByteI = fsFormatter.ReadByte();
+                    lastByte = fsFormatter.ReadByte();
+                }
             }
 
             if (Convert.ToChar(lastByteI) == 'v' && Convert.ToChar(lastByte) == '1')
@@ -149,6 +162,9 @@ namespace ApplyBook
             {
                 UnCompress(fs, efilespath);
             }
+            //删除解密过程中的文件
+            File.Delete(filecopypath);
+            File.Delete(decryptorZipFile);
         }
         #endregion
 
@@ -181,7 +197,7 @@ namespace ApplyBook
                 {
                     using (CryptoStream csDecrypt = new CryptoStream(fr, transform, System.Security.Cryptography.CryptoStreamMode.Read))
                     {
-                        using (FileStream fw = new FileStream(decrypath, FileMode.OpenOrCreate))
+                        using (FileStream fw = new FileStream(decrypath, FileMode.Create))
                         {
                             //写入到解密文件中
                             byte[] buffer = new byte[4096];
@@ -242,12 +258,12 @@ namespace ApplyBook
                     FileStream fileStream = null;
                     try
                     {
-                        fileStream = fileName.Open(FileMode.Open, FileAccess.ReadWrite);
+                        fileStream = fileName.OpenRead();
                     }
                     catch (Exception e1)
                     {
                         Console.WriteLine(e1.ToString());
-                        continue;
+                        throw;
                     }
                     byte[] buffer = new byte[2048];
                     int size = 2048;
@@ -267,6 +283,7 @@ namespace ApplyBook
             catch (Exception e)
             {
                 Console.WriteLine(e.ToString());
+                throw;
             }
 
             finally

@@ -55,14 +55,13 @@ namespace ApplyBook.Core.Config
                         _list.Add(dc);
                     }
 
-                    bool b = XmlHelper.Instance.SaveXMLInfo(AppConfig.DocumentInfoFilePath, _list,typeof(List<DocumentConfig>));
-
-                    if (!b) return;
+                    //保存失败时使用读取到的资料
+                    XmlHelper.Instance.SaveXMLInfo(AppConfig.DocumentInfoFilePath, _list,typeof(List<DocumentConfig>));
                 }
                 catch (Exception e) { Console.WriteLine(e.ToString()); return; }
             }
 
-            _list = XmlHelper.Instance.GetXmlInfo(AppConfig.DocumentInfoFilePath, typeof(List<DocumentConfig>)) as List<DocumentConfig>;
+            _list = XmlHelper.Instance.GetXmlInfo(AppConfig.DocumentInfoFilePath, typeof(List<DocumentConfig>)) as List<DocumentConfig> ?? _list ?? new List<DocumentConfig>();
 
             for (int i = 0; i < _list.Count; i++)
             {

@@ -16,7 +16,7 @@ namespace ApplyBook.Core.Config
         {
             get
             {
-                if (_list == null) init();
+                if (_list == null || _list.Count == 0) init();
                 return _list;
             }
             set { _list = value; }
@@ -55,14 +55,13 @@ namespace ApplyBook.Core.Config
                         _list.Add(dd);
                     }
 
-                    bool b = XmlHelper.Instance.SaveXMLInfo(AppConfig.ApplyBookFilePath, _list, typeof(List<DocDirectory>));
-
-                    if (!b) return;
+                    //保存失败时使用读取到的资料
+                    XmlHelper.Instance.SaveXMLInfo(AppConfig.ApplyBookFilePath, _list, typeof(List<DocDirectory>));
                 }
-                catch (Exception) { return; }
+                catch (Exception e) { Console.WriteLine(e.ToString()); return; }
             }
 
-            _list = XmlHelper.Instance.GetXmlInfo(AppConfig.ApplyBookFilePath, typeof(List<DocDirectory>)) as List<DocDirectory>;
+            _list = XmlHelper.Instance.GetXmlInfo(AppConfig.ApplyBookFilePath, typeof(List<DocDirectory>)) as List<DocDirectory> ?? _list ?? new List<DocDirectory>();
 
             //绑定完，创建之前，进行排序
             _list.Sort((DocDirectory dd1, DocDirectory dd2) =>
