@@ -78,9 +78,8 @@ namespace ApplyBook.UnitEntity.资质信息
                         lstOA.Add(oa);
                     }
 
-                    // If saving fails, returns with the dictionary empty instead of using the rows
-                    // just read.
-                    if (!XmlHelper.Instance.SaveXMLInfo(AppConfig.OperateAssetsFilePath, lstOA, typeof(List<UOperateAssets>))) return;
+                    // If saving fails, the rows just read are used below instead of the cache file.
+                    XmlHelper.Instance.SaveXMLInfo(AppConfig.OperateAssetsFilePath, lstOA, typeof(List<UOperateAssets>));
 
                 }
                 catch (Exception ex)
@@ -91,15 +90,15 @@ namespace ApplyBook.UnitEntity.资质信息
                 }
             }
 
-            // If the file cannot be read as a List of UOperateAssets, lstOA is null and the loop
-            // below throws.
-            lstOA = XmlHelper.Instance.GetXmlInfo(AppConfig.OperateAssetsFilePath, typeof(List<UOperateAssets>)) as List<UOperateAssets>;
+            // If the file cannot be read as a List of UOperateAssets, the rows just read are kept,
+            // or the catalogue stays empty.
+            lstOA = XmlHelper.Instance.GetXmlInfo(AppConfig.OperateAssetsFilePath, typeof(List<UOperateAssets>)) as List<UOperateAssets> ?? lstOA ?? new List<UOperateAssets>();
             for (int i = 0; i < lstOA.Count; i++)
             {
                 UOperateAssets ua = lstOA[i];
-                // Keyed by Name, so two items with the same name make Add throw ArgumentException
-                // and stop the load part way.
-                _dicOA.Add(ua.Name, ua);
+                // Keyed by Name; of two items with the same name, the first is kept.
+                if (!_dicOA.ContainsKey(ua.Name))
+                    _dicOA.Add(ua.Name, ua);
             }
         }
 
