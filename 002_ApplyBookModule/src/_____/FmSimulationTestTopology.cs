@@ -119,6 +119,7 @@ namespace ApplyBook.Module.调查表信息
             OpenFileDialog dialog = new OpenFileDialog();
             if (dialog.ShowDialog() == DialogResult.OK)
                 txtAttachFile.Text = dialog.FileName;
+            dialog.Dispose();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
