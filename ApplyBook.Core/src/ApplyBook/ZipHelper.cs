@@ -57,10 +57,10 @@ namespace ApplyBook
             //删除无加密文件
             File.Delete(tmpPath);
             //RSA加密KeyIV
-            byte[] lenK = null;
-            byte[] lenI = null;
-            RSAEncrypt(Key, out lenK);
-            RSAEncrypt(IV, out lenI);
+            byte[] encryptedKey = null;
+            byte[] encryptedIV = null;
+            RSAEncrypt(Key, out encryptedKey);
+            RSAEncrypt(IV, out encryptedIV);
             //写加密KeyIV
             using (FileStream fsFormatter = File.OpenWrite(efilespath))
             {
@@ -72,10 +72,10 @@ namespace ApplyBook
                 fsFormatter.WriteByte(Convert.ToByte('1'));
 
                 byte[] bs = new byte[512];
-                lenK.CopyTo(bs, bs.Length - lenK.Length);
+                encryptedKey.CopyTo(bs, bs.Length - encryptedKey.Length);
                 fsFormatter.Write(bs, 0, bs.Length);
                 bs = new byte[512];
-                lenI.CopyTo(bs, bs.Length - lenI.Length);
+                encryptedIV.CopyTo(bs, bs.Length - encryptedIV.Length);
                 fsFormatter.Write(bs, 0, bs.Length);
 
                 fsFormatter.Flush();
@@ -120,31 +120,31 @@ namespace ApplyBook
 
             byte[] Key = null;//解密key
             byte[] IV = null;//解密iv
-            byte[] lenK = new byte[512];
-            byte[] lenI = new byte[512];
+            byte[] encryptedKey = new byte[512];
+            byte[] encryptedIV = new byte[512];
             using (FileStream fsFormatter = new FileStream(sfilespath, FileMode.Open))
             {
                 fsFormatter.Position = fsFormatter.Length - 1024;
 
-                fsFormatter.Read(lenK, 0, 512);
-                fsFormatter.Read(lenI, 0, 512);
+                fsFormatter.Read(encryptedKey, 0, 512);
+                fsFormatter.Read(encryptedIV, 0, 512);
             }
             int lenIndex = 0;
-            while (lenK[lenIndex] == 0 && lenIndex < lenK.Length)
+            while (encryptedKey[lenIndex] == 0 && lenIndex < encryptedKey.Length)
                 lenIndex++;
-            byte[] lenTmp = new byte[lenK.Length - lenIndex];
-            Array.Copy(lenK, lenIndex, lenTmp, 0, lenTmp.Length);
-            lenK = lenTmp;
+            byte[] lenTmp = new byte[encryptedKey.Length - lenIndex];
+            Array.Copy(encryptedKey, lenIndex, lenTmp, 0, lenTmp.Length);
+            encryptedKey = lenTmp;
 
             lenIndex = 0;
-            while (lenI[lenIndex] == 0 && lenIndex < lenI.Length)
+            while (encryptedIV[lenIndex] == 0 && lenIndex < encryptedIV.Length)
                 lenIndex++;
-            lenTmp = new byte[lenI.Length - lenIndex];
-            Array.Copy(lenI, lenIndex, lenTmp, 0, lenTmp.Length);
-            lenI = lenTmp;
+            lenTmp = new byte[encryptedIV.Length - lenIndex];
+            Array.Copy(encryptedIV, lenIndex, lenTmp, 0, lenTmp.Length);
+            encryptedIV = lenTmp;
 
-            RSADecrypt(lenK, out Key);
-            RSADecrypt(lenI, out IV);
+            RSADecrypt(encryptedKey, out Key);
+            RSADecrypt(encryptedIV, out IV);
 
             string filecopypath = sfilespath + "." + DateTime.Now.Millisecond + ".clearZero";
 
@@ -184,7 +184,7 @@ namespace ApplyBook
         }
         #endregion
 
-        #region 文件ADE加密解密
+        #region 文件AES加密解密
         private static void AESDecryptor(string sfilespath, byte[] Key, byte[] IV, string decrypath)
         {
             using (AesManaged aesManaged = new AesManaged())
@@ -226,14 +226,14 @@ namespace ApplyBook
                 {
                     using (FileStream fw = File.Create(cryptorFile))
                     {
-                        using (CryptoStream csDecrypt = new CryptoStream(fw, transform, System.Security.Cryptography.CryptoStreamMode.Write))
+                        using (CryptoStream csEncrypt = new CryptoStream(fw, transform, System.Security.Cryptography.CryptoStreamMode.Write))
                         {
                             //写入到加密文件中
                             byte[] buffer = new byte[4096];
                             int offset = 0;
                             int count = 1;
-                            while (count != 0) { count = fr.Read(buffer, offset, 4096); csDecrypt.Write(buffer, 0, count); }
-                            csDecrypt.Flush();
+                            while (count != 0) { count = fr.Read(buffer, offset, 4096); csEncrypt.Write(buffer, 0, count); }
+                            csEncrypt.Flush();
                         }
                     }
                 }

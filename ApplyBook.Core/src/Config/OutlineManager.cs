@@ -66,7 +66,7 @@ namespace ApplyBook.Core.Config
             //绑定完，创建之前，进行排序
             _list.Sort((DocDirectory dd1, DocDirectory dd2) =>
             {
-                return Comparer<int>.Default.Compare((dd1).ShowIndex, (dd2).ShowIndex);
+                return Comparer<int>.Default.Compare(dd1.ShowIndex, dd2.ShowIndex);
             });
 
             for (int i = 0; i < _list.Count; i++)
