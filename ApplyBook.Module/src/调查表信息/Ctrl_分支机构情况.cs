@@ -232,12 +232,12 @@ namespace ApplyBook.Module.调查表信息
             }
         }
 
-        void edit(Branch cc)
+        void edit(Branch branch)
         {
             FmApplyUnit_Branch _dlgApplyUnit_Branch = new FmApplyUnit_Branch();
             // The dialog gets this same list; a null Branch means a new branch is being added.
             _dlgApplyUnit_Branch.ListBranch = _list;
-            _dlgApplyUnit_Branch.Branch = cc;
+            _dlgApplyUnit_Branch.Branch = branch;
             _dlgApplyUnit_Branch.ShowDialog();
             _dlgApplyUnit_Branch.Dispose();
             BindingSource bs = new BindingSource();

@@ -78,11 +78,11 @@ namespace ApplyBook.Module.调查表信息
         /// <summary>
         /// A null item means add; the dialog receives the shared list and edits it in place.
         /// </summary>
-        private void edit(Subsidiaries cc)
+        private void edit(Subsidiaries subcc)
         {
             FmSubsidiaries subccForm = new FmSubsidiaries();
             subccForm.ListSubcc = _list;
-            subccForm.Subcc = cc;
+            subccForm.Subcc = subcc;
             subccForm.ShowDialog();
             subccForm.Dispose();
             BindingSource bs = new BindingSource();

@@ -26,14 +26,14 @@ namespace ApplyBook.Module.调查表信息
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             this.addbtn = new ComponentFactory.Krypton.Toolkit.KryptonButton();
-            this.dGVOfficeEnv = new ComponentFactory.Krypton.Toolkit.KryptonDataGridView();
+            this.dGVLabEnv = new ComponentFactory.Krypton.Toolkit.KryptonDataGridView();
             this.名称型号版本 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.数量 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.基本配置 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.备注 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.删除 = new System.Windows.Forms.DataGridViewLinkColumn();
             this.编辑 = new System.Windows.Forms.DataGridViewLinkColumn();
-            ((System.ComponentModel.ISupportInitialize)(this.dGVOfficeEnv)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dGVLabEnv)).BeginInit();
             this.SuspendLayout();
             // 
             // addbtn
@@ -46,17 +46,17 @@ namespace ApplyBook.Module.调查表信息
             this.addbtn.TabIndex = 128;
             this.addbtn.Values.Text = "添加工具或设备(&A)";
             // 
-            // dGVOfficeEnv
+            // dGVLabEnv
             // 
-            this.dGVOfficeEnv.AllowUserToAddRows = false;
-            this.dGVOfficeEnv.AllowUserToDeleteRows = false;
-            this.dGVOfficeEnv.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.dGVLabEnv.AllowUserToAddRows = false;
+            this.dGVLabEnv.AllowUserToDeleteRows = false;
+            this.dGVLabEnv.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.dGVOfficeEnv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dGVOfficeEnv.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.dGVOfficeEnv.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.dGVOfficeEnv.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+            this.dGVLabEnv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dGVLabEnv.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.dGVLabEnv.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dGVLabEnv.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -65,24 +65,24 @@ namespace ApplyBook.Module.调查表信息
             dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dGVOfficeEnv.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dGVOfficeEnv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dGVOfficeEnv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dGVLabEnv.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dGVLabEnv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dGVLabEnv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.名称型号版本,
             this.数量,
             this.基本配置,
             this.备注,
             this.删除,
             this.编辑});
-            this.dGVOfficeEnv.Location = new System.Drawing.Point(3, 70);
-            this.dGVOfficeEnv.MultiSelect = false;
-            this.dGVOfficeEnv.Name = "dGVOfficeEnv";
-            this.dGVOfficeEnv.ReadOnly = true;
-            this.dGVOfficeEnv.RowHeadersVisible = false;
-            this.dGVOfficeEnv.RowTemplate.Height = 23;
-            this.dGVOfficeEnv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dGVOfficeEnv.Size = new System.Drawing.Size(714, 346);
-            this.dGVOfficeEnv.TabIndex = 129;
+            this.dGVLabEnv.Location = new System.Drawing.Point(3, 70);
+            this.dGVLabEnv.MultiSelect = false;
+            this.dGVLabEnv.Name = "dGVLabEnv";
+            this.dGVLabEnv.ReadOnly = true;
+            this.dGVLabEnv.RowHeadersVisible = false;
+            this.dGVLabEnv.RowTemplate.Height = 23;
+            this.dGVLabEnv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dGVLabEnv.Size = new System.Drawing.Size(714, 346);
+            this.dGVLabEnv.TabIndex = 129;
             // 
             // 名称型号版本
             // 
@@ -141,18 +141,18 @@ namespace ApplyBook.Module.调查表信息
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.addbtn);
-            this.Controls.Add(this.dGVOfficeEnv);
+            this.Controls.Add(this.dGVLabEnv);
             this.Name = "CtrlSimulationLabEnv";
             this.Size = new System.Drawing.Size(720, 419);
             this.Load += new System.EventHandler(this.Ctrl_安全服务模拟实验环境工具和设备情况_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.dGVOfficeEnv)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dGVLabEnv)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
         private ComponentFactory.Krypton.Toolkit.KryptonButton addbtn;
-        private ComponentFactory.Krypton.Toolkit.KryptonDataGridView dGVOfficeEnv;
+        private ComponentFactory.Krypton.Toolkit.KryptonDataGridView dGVLabEnv;
         private System.Windows.Forms.DataGridViewTextBoxColumn 名称型号版本;
         private System.Windows.Forms.DataGridViewTextBoxColumn 数量;
         private System.Windows.Forms.DataGridViewTextBoxColumn 基本配置;

@@ -23,13 +23,13 @@ namespace ApplyBook.Module.调查表信息
 
         private void Ctrl_安全服务模拟实验环境工具和设备情况_Load(object sender, EventArgs e)
         {
-            this.dGVOfficeEnv.AutoGenerateColumns = false;
+            this.dGVLabEnv.AutoGenerateColumns = false;
             // A null result or a result of another type falls back to an empty list, so later code
             // never sees a null _list.
             this._list = (XmlHelper.Instance.GetXmlInfo(typeof(List<SimulationLabEnv>))) as List<SimulationLabEnv>;
             if (this._list == null) this._list = new List<SimulationLabEnv>();
-            this.dGVOfficeEnv.DataSource = this._list;
-            this.dGVOfficeEnv.CellClick += new DataGridViewCellEventHandler(this.onCellClick);
+            this.dGVLabEnv.DataSource = this._list;
+            this.dGVLabEnv.CellClick += new DataGridViewCellEventHandler(this.onCellClick);
             this.addbtn.Click += addbtn_Click;
         }
 
@@ -37,14 +37,14 @@ namespace ApplyBook.Module.调查表信息
         {
             // The last two grid columns are the Delete and Edit links, so column order here must
             // match the designer; RowIndex -1 is the header row.
-            if ((e.ColumnIndex == dGVOfficeEnv.ColumnCount - 2) && e.RowIndex > -1)
+            if ((e.ColumnIndex == dGVLabEnv.ColumnCount - 2) && e.RowIndex > -1)
             {
                 if (MessageBox.Show("确定要删除该项吗？", "重要提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     delete(e.RowIndex);
                 }
             }
-            else if ((e.ColumnIndex == dGVOfficeEnv.ColumnCount - 1) && e.RowIndex > -1)
+            else if ((e.ColumnIndex == dGVLabEnv.ColumnCount - 1) && e.RowIndex > -1)
             {
                 // The row index maps directly onto _list because the grid is bound to this list
                 // and has no sorting or filtering set here.
@@ -69,7 +69,7 @@ namespace ApplyBook.Module.调查表信息
                 bs.DataSource = this._list;
                 // List<T> raises no change notifications, so the grid is rebound through a new
                 // BindingSource to show the new item count.
-                this.dGVOfficeEnv.DataSource = bs;
+                this.dGVLabEnv.DataSource = bs;
             }
             else
             {
@@ -90,7 +90,7 @@ namespace ApplyBook.Module.调查表信息
             fm.Dispose();
             BindingSource bs = new BindingSource();
             bs.DataSource = this._list;
-            this.dGVOfficeEnv.DataSource = bs;
+            this.dGVLabEnv.DataSource = bs;
         }
     }
 }

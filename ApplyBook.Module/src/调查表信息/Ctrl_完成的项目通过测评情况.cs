@@ -26,10 +26,10 @@ namespace ApplyBook.Module.调查表信息
             // null afterwards.
             if (this._list == null) this._list = new List<ProjectAssessmentPass>();
             this.dGVProject.DataSource = this._list;
-            this.dGVProject.CellClick += new DataGridViewCellEventHandler(this.dgvPTBooks_CellClick);
+            this.dGVProject.CellClick += new DataGridViewCellEventHandler(this.dGVProject_CellClick);
             this.addbtn.Click += addbtn_Click;
         }
-        void dgvPTBooks_CellClick(object sender, DataGridViewCellEventArgs e)
+        void dGVProject_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // The Delete link must stay second to last and Edit last, as set in the designer; the
             // row check skips header clicks.
@@ -56,8 +56,8 @@ namespace ApplyBook.Module.调查表信息
 
         void delete(int row)
         {
-            ProjectAssessmentPass oe = this._list[row];
-            this._list.Remove(oe);
+            ProjectAssessmentPass pap = this._list[row];
+            this._list.Remove(pap);
             if (XmlHelper.Instance.SaveXMLInfo(this._list))
             {
                 BindingSource bs = new BindingSource();
@@ -70,17 +70,17 @@ namespace ApplyBook.Module.调查表信息
             {
                 // On a failed save the item is put back at its original position, so memory and
                 // file stay in step.
-                this._list.Insert(row, oe);
+                this._list.Insert(row, pap);
                 Common.MessageShowError("完成的项目通过评审情况删除失败！");
             }
         }
-        void edit(ProjectAssessmentPass oe)
+        void edit(ProjectAssessmentPass pap)
         {
             FmProjectAssessmentPass fm = new FmProjectAssessmentPass();
             // The dialog works on this same list, so the grid is rebound after it closes even if
             // the user cancels.
             fm.ListPAP = this._list;
-            fm.PAP = oe;
+            fm.PAP = pap;
             fm.ShowDialog();
             fm.Dispose();
             BindingSource bs = new BindingSource();

@@ -78,9 +78,9 @@ namespace ApplyBook.Module.调查表信息
         void delete(int row)
         {
             //当前要删除的行
-            ApplyBook.UnitEntity.调查表信息.DevelopmentalResearchEnv oe = _list[row];
+            ApplyBook.UnitEntity.调查表信息.DevelopmentalResearchEnv env = _list[row];
             //先删除集合中的信息
-            _list.Remove(oe);
+            _list.Remove(env);
 
             //保存删除后的信息
             if (XmlHelper.Instance.SaveXMLInfo(_list))
@@ -95,22 +95,22 @@ namespace ApplyBook.Module.调查表信息
             {     //不成功时，恢复删除的信息
                 // The entry is removed first so the save writes the reduced list. If the save
                 // fails, the entry goes back at the same index to match the file.
-                _list.Insert(row, oe);
+                _list.Insert(row, env);
                 Common.MessageShowError("开发或研究环境信息删除失败！");
             }
         }
         /// <summary>
         /// 编辑开发或研究环境
         /// </summary>
-        /// <param name="oe">公司开发或研究环境信息</param>
-        void edit(ApplyBook.UnitEntity.调查表信息.DevelopmentalResearchEnv oe)
+        /// <param name="env">公司开发或研究环境信息</param>
+        void edit(ApplyBook.UnitEntity.调查表信息.DevelopmentalResearchEnv env)
         {
             //实例化开发或研究环境窗口
             FmDevelopmentalResearchEnv frm = new FmDevelopmentalResearchEnv();
             //设置窗口加载的集合
             frm.ListDREnv = _list;
             //设置需要加载开发或研究环境
-            frm.DREnv = oe;
+            frm.DREnv = env;
             // The dialog edits the shared list directly and is modal, so the rebinding below runs
             // only after it closes.
             frm.ShowDialog();

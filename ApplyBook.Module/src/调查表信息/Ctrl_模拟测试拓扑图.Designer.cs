@@ -26,12 +26,12 @@ namespace ApplyBook.Module.调查表信息
         private void InitializeComponent()
         {
             this.addbtn = new ComponentFactory.Krypton.Toolkit.KryptonButton();
-            this.dGVOfficeEnv = new ComponentFactory.Krypton.Toolkit.KryptonDataGridView();
+            this.dGVTopology = new ComponentFactory.Krypton.Toolkit.KryptonDataGridView();
             this.拓扑图名称 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.备注 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.删除 = new System.Windows.Forms.DataGridViewLinkColumn();
             this.编辑 = new System.Windows.Forms.DataGridViewLinkColumn();
-            ((System.ComponentModel.ISupportInitialize)(this.dGVOfficeEnv)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dGVTopology)).BeginInit();
             this.SuspendLayout();
             // 
             // addbtn
@@ -44,28 +44,28 @@ namespace ApplyBook.Module.调查表信息
             this.addbtn.TabIndex = 128;
             this.addbtn.Values.Text = "添加拓扑图(&A)";
             // 
-            // dGVOfficeEnv
+            // dGVTopology
             // 
-            this.dGVOfficeEnv.AllowUserToAddRows = false;
-            this.dGVOfficeEnv.AllowUserToDeleteRows = false;
-            this.dGVOfficeEnv.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.dGVTopology.AllowUserToAddRows = false;
+            this.dGVTopology.AllowUserToDeleteRows = false;
+            this.dGVTopology.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.dGVOfficeEnv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dGVOfficeEnv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dGVTopology.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dGVTopology.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.拓扑图名称,
             this.备注,
             this.删除,
             this.编辑});
-            this.dGVOfficeEnv.Location = new System.Drawing.Point(3, 70);
-            this.dGVOfficeEnv.MultiSelect = false;
-            this.dGVOfficeEnv.Name = "dGVOfficeEnv";
-            this.dGVOfficeEnv.ReadOnly = true;
-            this.dGVOfficeEnv.RowHeadersVisible = false;
-            this.dGVOfficeEnv.RowTemplate.Height = 23;
-            this.dGVOfficeEnv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dGVOfficeEnv.Size = new System.Drawing.Size(714, 346);
-            this.dGVOfficeEnv.TabIndex = 129;
+            this.dGVTopology.Location = new System.Drawing.Point(3, 70);
+            this.dGVTopology.MultiSelect = false;
+            this.dGVTopology.Name = "dGVTopology";
+            this.dGVTopology.ReadOnly = true;
+            this.dGVTopology.RowHeadersVisible = false;
+            this.dGVTopology.RowTemplate.Height = 23;
+            this.dGVTopology.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dGVTopology.Size = new System.Drawing.Size(714, 346);
+            this.dGVTopology.TabIndex = 129;
             // 
             // 拓扑图名称
             // 
@@ -107,14 +107,14 @@ namespace ApplyBook.Module.调查表信息
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.addbtn);
-            this.Controls.Add(this.dGVOfficeEnv);
+            this.Controls.Add(this.dGVTopology);
             this.DoubleBuffered = true;
             this.Name = "Ctrl_模拟测试拓扑图";
             this.Size = new System.Drawing.Size(720, 419);
             this.Load += new System.EventHandler(this.CtrlSimulationTestTopology_Load);
-            this.Controls.SetChildIndex(this.dGVOfficeEnv, 0);
+            this.Controls.SetChildIndex(this.dGVTopology, 0);
             this.Controls.SetChildIndex(this.addbtn, 0);
-            ((System.ComponentModel.ISupportInitialize)(this.dGVOfficeEnv)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dGVTopology)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -123,7 +123,7 @@ namespace ApplyBook.Module.调查表信息
         #endregion
 
         private ComponentFactory.Krypton.Toolkit.KryptonButton addbtn;
-        private ComponentFactory.Krypton.Toolkit.KryptonDataGridView dGVOfficeEnv;
+        private ComponentFactory.Krypton.Toolkit.KryptonDataGridView dGVTopology;
         private System.Windows.Forms.DataGridViewTextBoxColumn 拓扑图名称;
         private System.Windows.Forms.DataGridViewTextBoxColumn 备注;
         private System.Windows.Forms.DataGridViewLinkColumn 删除;

@@ -26,7 +26,7 @@ namespace ApplyBook.Module.调查表信息
         //控件加载事件
         void CtrlSimulationTestTopology_Load(object sender, EventArgs e)
         {
-            dGVOfficeEnv.AutoGenerateColumns = false;
+            dGVTopology.AutoGenerateColumns = false;
             //加载XML文件信息
             _list = XmlHelper.Instance.GetXmlInfo(typeof(List<SimulationTestTopology>)) as List<SimulationTestTopology>;
             // A null result from loading the XML, whether the file is missing or cannot be read,
@@ -35,9 +35,9 @@ namespace ApplyBook.Module.调查表信息
                 _list = new List<SimulationTestTopology>();
 
             //绑定数据
-            dGVOfficeEnv.DataSource = _list;
+            dGVTopology.DataSource = _list;
             //绑定单击事件及添加事件
-            dGVOfficeEnv.CellClick += new DataGridViewCellEventHandler(onCellClick);
+            dGVTopology.CellClick += new DataGridViewCellEventHandler(onCellClick);
             // The handlers are attached in Load rather than the constructor. If Load ran a second
             // time they would be attached again, and each click would then fire twice.
             addbtn.Click += new EventHandler(addbtn_Click);
@@ -46,7 +46,7 @@ namespace ApplyBook.Module.调查表信息
         void onCellClick(object sender, DataGridViewCellEventArgs e)
         {
             //列单击判断
-            if (e.ColumnIndex == dGVOfficeEnv.ColumnCount - 2 && e.RowIndex > -1)
+            if (e.ColumnIndex == dGVTopology.ColumnCount - 2 && e.RowIndex > -1)
             {
                 //删除列单击
                 if (MessageBox.Show("确定要删除该项吗？", "重要提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
@@ -55,7 +55,7 @@ namespace ApplyBook.Module.调查表信息
                     delete(e.RowIndex);
                 }
             }
-            else if (e.ColumnIndex == dGVOfficeEnv.ColumnCount - 1 && e.RowIndex > -1)
+            else if (e.ColumnIndex == dGVTopology.ColumnCount - 1 && e.RowIndex > -1)
             {
                 //编辑列单击
                 //调用编辑模拟测试拓扑图的方法
@@ -106,7 +106,7 @@ namespace ApplyBook.Module.调查表信息
                 bs.DataSource = _list;
                 // A plain List raises no change notifications, so the grid is rebound through a
                 // fresh BindingSource to show the removal.
-                dGVOfficeEnv.DataSource = bs;
+                dGVTopology.DataSource = bs;
             }
             else
             {   //操作不成功时，恢复被删除的行
@@ -139,7 +139,7 @@ namespace ApplyBook.Module.调查表信息
             bs.DataSource = _list;
             // The grid is rebound whether the dialog was saved or cancelled, because the list may
             // already have been changed in place.
-            dGVOfficeEnv.DataSource = bs;
+            dGVTopology.DataSource = bs;
         }
         #endregion
     }

@@ -83,11 +83,11 @@ namespace ApplyBook.Module.资质信息
             }
         }
 
-        void edit(Aptitude cisp)
+        void edit(Aptitude aptitude)
         {
             FrmUnit_Aptitude frm_aptitude = new FrmUnit_Aptitude();
             frm_aptitude.ListAptitude = _list;
-            frm_aptitude.Aptitude = cisp;
+            frm_aptitude.Aptitude = aptitude;
             frm_aptitude.ShowDialog();
             frm_aptitude.Dispose();
 
