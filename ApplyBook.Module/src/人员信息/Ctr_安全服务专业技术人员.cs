@@ -364,10 +364,8 @@ namespace ApplyBook.Module.人员信息
             myAdapter = new OleDbDataAdapter(SqlStr, OleDbConn);//格式化查询语句
             OleDsExcle = new DataSet();
             myAdapter.Fill(OleDsExcle, firstSheetName);
-            System.Data.DataTable Data = OleDsExcle.Tables[0];
-
-            dTable = Data;
-            return Data;
+            dTable = OleDsExcle.Tables[0];
+            return dTable;
         }
         //单位技术人员导入
         private void button1_Click(object sender, EventArgs e)
