@@ -576,10 +576,10 @@ namespace ApplyBook.Main
 				applyInfo.ApplyType = "级别变更";
 				// OldLevel is set only for a level change. For the other modes it keeps whatever
 				// default ApplyInfo gives it.
-				applyInfo.OldLevel = Convert.ToInt16(Common.Instance.DICField["申请级别"][((object)cbOldLevel.SelectedItem).ToString()]);
+				applyInfo.OldLevel = Convert.ToInt16(Common.Instance.DICField[Common.SERVICE_LEVEL][cbOldLevel.SelectedItem.ToString()]);
 			}
-			applyInfo.ApplyLevel = Convert.ToInt16(Common.Instance.DICField["申请级别"][((object)cBLevelType.SelectedItem).ToString()]);
-			applyInfo.ApplyServiceType = Common.Instance.DICField["申请类型"][cBApplyType.SelectedItem.ToString()].ToString();
+			applyInfo.ApplyLevel = Convert.ToInt16(Common.Instance.DICField[Common.SERVICE_LEVEL][cBLevelType.SelectedItem.ToString()]);
+			applyInfo.ApplyServiceType = Common.Instance.DICField[Common.SERVICE_TYPE][cBApplyType.SelectedItem.ToString()].ToString();
 			// The lookup tries the code service type + "0" + level first, then service type + "C0"
 			// + level. For example, with service type "X" and level 2 it tries "X02" and then
 			// "XC02". If neither code resolves, the user is told the type is unsupported and
@@ -664,7 +664,7 @@ namespace ApplyBook.Main
 			}
 			if (rblLevelChange.Checked)
 			{
-				if (cbOldLevel.SelectedItem == null || (cbOldLevel.SelectedItem).ToString() == "请选择" || (cbOldLevel.SelectedItem).ToString().Length == 0)
+				if (cbOldLevel.SelectedItem == null || cbOldLevel.SelectedItem.ToString() == "请选择" || cbOldLevel.SelectedItem.ToString().Length == 0)
 				{
 					Common.MeesageShowRequired("请选择原有的资质级别");
 					cbOldLevel.SelectAll();
@@ -673,7 +673,7 @@ namespace ApplyBook.Main
 				}
 				// Levels are compared by display text, so choosing the same entry for both the old
 				// and the new level is rejected.
-				if ((cbOldLevel.SelectedItem).ToString() == (cBLevelType.SelectedItem).ToString())
+				if (cbOldLevel.SelectedItem.ToString() == cBLevelType.SelectedItem.ToString())
 				{
 					Common.MeesageShowRequired("申请资质级别不允许与原有的资质级别相同！");
 					cbOldLevel.SelectAll();
@@ -687,24 +687,23 @@ namespace ApplyBook.Main
 		private void BindApplyInfo()
 		{
 			cBLevelType.Items.Clear();
-			cBLevelType.Items.Add((object)"请选择");
+			cBLevelType.Items.Add("请选择");
 			cBApplyType.Items.Clear();
-			cBApplyType.Items.Add((object)"请选择");
+			cBApplyType.Items.Add("请选择");
 			cbOldLevel.Items.Clear();
-			cbOldLevel.Items.Add((object)"请选择");
+			cbOldLevel.Items.Add("请选择");
 			try
 			{
-				Common common = Common.Instance;
-				Dictionary<string, object> dictionary = common.DICField["申请类型"];
+				Dictionary<string, object> dictionary = Common.Instance.DICField[Common.SERVICE_TYPE];
 				foreach (KeyValuePair<string, object> item in dictionary)
 				{
-					cBApplyType.Items.Add((object)item.Key);
+					cBApplyType.Items.Add(item.Key);
 				}
-				dictionary = common.DICField["申请级别"];
+				dictionary = Common.Instance.DICField[Common.SERVICE_LEVEL];
 				foreach (KeyValuePair<string, object> levelItem in dictionary)
 				{
-					cBLevelType.Items.Add((object)levelItem.Key);
-					cbOldLevel.Items.Add((object)levelItem.Key);
+					cBLevelType.Items.Add(levelItem.Key);
+					cbOldLevel.Items.Add(levelItem.Key);
 				}
 			}
 			catch
@@ -717,8 +716,7 @@ namespace ApplyBook.Main
 			cBLevelType.SelectedIndex = 0;
 			cBApplyType.SelectedIndex = 0;
 			cbOldLevel.SelectedIndex = 0;
-			object obj = XmlHelper.Instance.GetXmlInfo(typeof(ApplyInfo));
-			ApplyInfo applyInfo = obj as ApplyInfo;
+			ApplyInfo applyInfo = XmlHelper.Instance.GetXmlInfo(typeof(ApplyInfo)) as ApplyInfo;
 			if (applyInfo != null)
 			{
 				textBox1.Text = applyInfo.UnitName;
@@ -753,7 +751,7 @@ namespace ApplyBook.Main
 				}
 				txtCertNo.Text = applyInfo.CertNo;
 				dTPApply.Value = applyInfo.ApplyDate;
-				Dictionary<string, object> dictionary = Common.Instance.DICField["申请级别"];
+				Dictionary<string, object> dictionary = Common.Instance.DICField[Common.SERVICE_LEVEL];
 				foreach (KeyValuePair<string, object> levelEntry in dictionary)
 				{
 					// Each loaded value is turned back into its display key by scanning the
@@ -768,7 +766,7 @@ namespace ApplyBook.Main
 						cbOldLevel.Text = levelEntry.Key;
 					}
 				}
-				dictionary = Common.Instance.DICField["申请类型"];
+				dictionary = Common.Instance.DICField[Common.SERVICE_TYPE];
 				foreach (KeyValuePair<string, object> typeEntry in dictionary)
 				{
 					if (typeEntry.Value.Equals(applyInfo.ApplyServiceType.ToString()))
@@ -786,9 +784,9 @@ namespace ApplyBook.Main
 				// This rebuilds the lookup from the current combo selections, not from the saved XML.
 				// Only the "C0" form of the code is tried here, and roleId stays "0" when it is not
 				// found. A combo still on "请选择" has no entry, and the catch below reports it.
-				short applyLevel = Convert.ToInt16(Common.Instance.DICField["申请级别"][((object)cBLevelType.SelectedItem).ToString()]);
-				string applyTypeName = ((object)cBApplyType.SelectedItem).ToString();
-				string serviceType = Common.Instance.DICField["申请类型"][applyTypeName].ToString();
+				short applyLevel = Convert.ToInt16(Common.Instance.DICField[Common.SERVICE_LEVEL][cBLevelType.SelectedItem.ToString()]);
+				string applyTypeName = cBApplyType.SelectedItem.ToString();
+				string serviceType = Common.Instance.DICField[Common.SERVICE_TYPE][applyTypeName].ToString();
 				QualifyType serviceTypeByCode = QualifyTypeOperate.Instance.GetServiceTypeByCode(serviceType + "C0" + applyLevel);
 				string roleId = "0";
 				if (serviceTypeByCode != null)
@@ -801,25 +799,21 @@ namespace ApplyBook.Main
 				{
 					return;
 				}
-				object xmlInfo = XmlHelper.Instance.GetXmlInfo(typeof(ApplyInfo));
-				ApplyInfo applyInfo = xmlInfo as ApplyInfo;
-				string compInfoPath = AppConfig.CompanInfoPath;
+				ApplyInfo applyInfo = XmlHelper.Instance.GetXmlInfo(typeof(ApplyInfo)) as ApplyInfo;
 				SaveFileDialog saveFileDialog = new SaveFileDialog();
 				if (applyInfo != null)
 				{
 					// The default package name is unit name, then service type, level and apply
 					// type in parentheses, then today as yyyyMMdd, ending in ".raltarel". The unit
 					// name goes into the file name exactly as the user typed it.
-					string defaultName = string.Format("{0}-({1}{2}{3}){4}.raltarel", applyInfo.UnitName, applyInfo.ApplyServiceType, applyInfo.ApplyLevel, applyInfo.ApplyType, DateTime.Now.ToString("yyyyMMdd"));
-					saveFileDialog.FileName = defaultName;
+					saveFileDialog.FileName = string.Format("{0}-({1}{2}{3}){4}.raltarel", applyInfo.UnitName, applyInfo.ApplyServiceType, applyInfo.ApplyLevel, applyInfo.ApplyType, DateTime.Now.ToString("yyyyMMdd"));
 				}
 				if (saveFileDialog.ShowDialog() == DialogResult.OK)
 				{
-					string fileName = saveFileDialog.FileName;
 					// This compresses everything under AppConfig.CompanInfoPath into the chosen
 					// file, at level 5. Any failure is reported by the catch below and never
 					// rethrown.
-					ZipHelper.FilesToZip(compInfoPath, fileName, 5);
+					ZipHelper.FilesToZip(AppConfig.CompanInfoPath, saveFileDialog.FileName, 5);
 					MessageBox.Show("申请资料数据包导出成功！");
 				}
 				saveFileDialog.Dispose();
@@ -832,7 +826,7 @@ namespace ApplyBook.Main
 
 		private bool SaveCheck()
 		{
-			string infoPath = (AppConfig.CompanInfoPath);
+			string infoPath = AppConfig.CompanInfoPath;
 			string fileName = "ApplyInfo";
 			string extension = ".xml";
 			// Each required section is checked only for the existence of its XML file, which is
@@ -855,8 +849,7 @@ namespace ApplyBook.Main
 				MessageBox.Show("未填写“申请单位营业执照信息”，请填写并保存！");
 				return false;
 			}
-			object xmlInfo = XmlHelper.Instance.GetXmlInfo(typeof(LisenceInfo));
-			LisenceInfo lisenceInfo = xmlInfo as LisenceInfo;
+			LisenceInfo lisenceInfo = XmlHelper.Instance.GetXmlInfo(typeof(LisenceInfo)) as LisenceInfo;
 			// The organisation-code certificate is required unless the licence record loads and
 			// has RegType 1.
 			if ((lisenceInfo == null || lisenceInfo.RegType != 1) && !File.Exists(infoPath + typeof(OrgCodeCert).Name + extension))
