@@ -86,7 +86,7 @@ namespace ApplyBook.Main
 
 		private ComboBox cBApplyType;
 
-		private Label roleID;
+		private Label lblRoleID;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -102,7 +102,7 @@ namespace ApplyBook.Main
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(FrmApplyInfo));
 			panel1 = new Panel();
 			panel2 = new Panel();
-			roleID = new Label();
+			lblRoleID = new Label();
 			lblApplyModuleID = new Label();
 			textBox1 = new ComponentFactory.Krypton.Toolkit.KryptonMaskedTextBox();
 			kryptonLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
@@ -150,7 +150,7 @@ namespace ApplyBook.Main
 			panel1.Size = new System.Drawing.Size(283, 47);
 			panel1.TabIndex = 0;
 			panel2.BackColor = System.Drawing.Color.White;
-			panel2.Controls.Add(roleID);
+			panel2.Controls.Add(lblRoleID);
 			panel2.Controls.Add(lblApplyModuleID);
 			panel2.Controls.Add(panel1);
 			panel2.Dock = DockStyle.Top;
@@ -158,13 +158,13 @@ namespace ApplyBook.Main
 			panel2.Name = "panel2";
 			panel2.Size = new System.Drawing.Size(573, 60);
 			panel2.TabIndex = 1;
-			roleID.AutoSize = true;
-			roleID.Location = new System.Drawing.Point(345, 13);
-			roleID.Name = "roleID";
-			roleID.Size = new System.Drawing.Size(41, 12);
-			roleID.TabIndex = 80;
-			roleID.Text = "label2";
-			roleID.Visible = false;
+			lblRoleID.AutoSize = true;
+			lblRoleID.Location = new System.Drawing.Point(345, 13);
+			lblRoleID.Name = "lblRoleID";
+			lblRoleID.Size = new System.Drawing.Size(41, 12);
+			lblRoleID.TabIndex = 80;
+			lblRoleID.Text = "label2";
+			lblRoleID.Visible = false;
 			lblApplyModuleID.AutoSize = true;
 			lblApplyModuleID.Location = new System.Drawing.Point(478, 41);
 			lblApplyModuleID.Name = "lblApplyModuleID";
@@ -603,7 +603,7 @@ namespace ApplyBook.Main
 			applyInfo.ApplyDate = dTPApply.Value;
 			applyInfo.CertNo = txtCertNo.Text;
 			lblApplyModuleID.Text = applyInfo.ApplyModuleID.ToString();
-			roleID.Text = applyInfo.roleID.ToString();
+			lblRoleID.Text = applyInfo.roleID.ToString();
 			if (XmlHelper.Instance.SaveXMLInfo(applyInfo))
 			{
 				if (isShowMsg)
@@ -613,7 +613,7 @@ namespace ApplyBook.Main
 					// The module ID makes a round trip through lblApplyModuleID.Text, so that
 					// label must keep holding the plain integer set above.
 					frmMain.ModuleID = Convert.ToInt32(lblApplyModuleID.Text);
-					frmMain.roleID = roleID.Text;
+					frmMain.roleID = lblRoleID.Text;
 					// This window is hidden while FrmMain runs modally and shown again after it
 					// closes. Closing this window, by contrast, exits the whole application.
 					frmMain.ShowDialog();
