@@ -255,16 +255,7 @@ namespace ApplyBook
                 zipOutStream.SetLevel(compressionLevel);
                 foreach (FileInfo fileName in fileNames)
                 {
-                    FileStream fileStream = null;
-                    try
-                    {
-                        fileStream = fileName.OpenRead();
-                    }
-                    catch (Exception e1)
-                    {
-                        Console.WriteLine(e1.ToString());
-                        throw;
-                    }
+                    FileStream fileStream = fileName.OpenRead();
                     byte[] buffer = new byte[2048];
                     int size = 2048;
                     ZipEntry entry = new ZipEntry(Path.GetFileName(fileName.Name));
