@@ -125,7 +125,7 @@ namespace ApplyBook.Core
         /// <returns></returns>
         public static string GetUnitInfoSavePath(string xmlFileName)
         {
-            return Application.StartupPath + @"\"+AppConfig.InfoDir+@"\" + xmlFileName + ".xml";
+            return AppConfig.CompanInfoPath + xmlFileName + ".xml";
         }
         /// <summary>
         /// 获取config/子目录
